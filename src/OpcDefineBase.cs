@@ -471,12 +471,12 @@ namespace UtilityBase
             {
                 if (m_sTempWorkspace == "")
                 {
-                    string sVersion = System.IO.Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName;
+                    string sUserProfilePath = System.IO.Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName;
                     if (Environment.OSVersion.Version.Major >= 6)
                     {
-                        sVersion = System.IO.Directory.GetParent(sVersion).ToString();
+                        sUserProfilePath = System.IO.Directory.GetParent(sUserProfilePath).ToString();
                     }
-                    m_sTempWorkspace = string.Format("{0}\\{1}", sVersion, "PM Designer\\Ver2.0\\Temp\\");
+                    m_sTempWorkspace = string.Format("{0}\\{1}", sUserProfilePath, "PM Designer\\Ver2.0\\Temp\\");
                 }
                 return m_sTempWorkspace;
             }
