@@ -445,7 +445,6 @@ namespace UtilityBase
             string text = "";
             for (int i = 0; i < tv.Nodes.Count; i++)
             {
-                text = "";
                 tn = tv.Nodes[i];
                 text = tn.Text;
                 VisitAllChildNodes(tn, ref text);
